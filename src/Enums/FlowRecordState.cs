@@ -1,0 +1,13 @@
+namespace Zalvotia.Ics.EasyFlow.Enums;
+
+/// <summary>
+/// Same numbering as the record check state.
+/// </summary>
+public enum FlowRecordState : byte
+{
+    None = 0,
+
+    Agree = 1,
+
+    Reject = 2
+}
